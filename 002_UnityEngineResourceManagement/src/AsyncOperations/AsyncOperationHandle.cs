@@ -1,0 +1,9 @@
+namespace UnityEngine.ResourceManagement.AsyncOperations
+{
+    /// <summary>
+    /// Handle to an asynchronous operation that yields a result of type T
+    /// </summary>
+    public struct AsyncOperationHandle<T>
+    {
+    }
+}

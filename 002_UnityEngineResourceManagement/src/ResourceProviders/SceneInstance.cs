@@ -1,0 +1,9 @@
+namespace UnityEngine.ResourceManagement.ResourceProviders
+{
+    /// <summary>
+    /// A loaded scene
+    /// </summary>
+    public struct SceneInstance
+    {
+    }
+}
